@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Implementationen
+namespace GlobaleDefinitionen.Implementationen
 {
     /// <summary>
     /// Filter for job lists. These are public fields, not properties. The nullable members mean "no

@@ -1,0 +1,10 @@
+namespace GlobaleDefinitionen
+{
+	/// <summary>
+	/// Bearbeitungsstatus eines Elements.
+	/// </summary>
+	public enum ElementStatus
+	{
+		Unveraendert = 0
+	}
+}

@@ -1,0 +1,9 @@
+namespace ElvoNex.Datenzugriff
+{
+	/// <summary>
+	/// Ergebnis einer Buchung.
+	/// </summary>
+	public interface IBuchungsergebnis
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ElvoNex.Datenzugriff
+{
+	/// <summary>
+	/// Parameter einer Buchung.
+	/// </summary>
+	public interface IBuchungsparameter
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ElvoNex.Datenzugriff
+{
+	/// <summary>
+	/// Rückgabewert einer Buchung.
+	/// </summary>
+	public interface IBuchungsrueckgabewert
+	{
+	}
+}

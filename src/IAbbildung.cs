@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+	/// <summary>
+	/// Kennzeichnet die Abbildung eines Datensatzes.
+	/// </summary>
+	public interface IAbbildung
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+	/// <summary>
+	/// Kennzeichnet die Parameter eines Presenters.
+	/// </summary>
+	public interface IPresenterParameter
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+	/// <summary>
+	/// Zeitraum der Kerliste.
+	/// </summary>
+	public class KerZeitraeume
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+	/// <summary>
+	/// Option des Standardlayouts.
+	/// </summary>
+	public class Opti
+	{
+	}
+}
