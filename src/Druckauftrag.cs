@@ -125,31 +125,22 @@ namespace GlobaleDefinitionen
             set { CheckPropertyChanged("dauf_anlageEditor", ref _dauf_anlageEditor, ref value); }
         }
 
-        /// <summary>
-        /// The field is assigned before CheckPropertyChanged runs, so by the time the check
-        /// compares old and new value they are already equal.
-        /// </summary>
         [DataMember]
         public string DaufStatusText
         {
             get { return _DaufStatusText; }
             set
             {
-                _DaufStatusText = value;
                 CheckPropertyChanged("DaufStatusText", ref _DaufStatusText, ref value);
             }
         }
 
-        /// <summary>
-        /// The field is written before the change check, the same way as in DaufStatusText.
-        /// </summary>
         [DataMember]
         public bool dauf_direktdruck
         {
             get { return _dauf_direktdruck; }
             set
             {
-                _dauf_direktdruck = value;
                 CheckPropertyChanged("dauf_direktdruck", ref _dauf_direktdruck, ref value);
             }
         }

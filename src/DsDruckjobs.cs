@@ -36,45 +36,41 @@ namespace GlobaleDefinitionen
         public int DjobNr
         {
             get { return _DjobNr; }
-            // The field is written before CheckPropertyChanged, so the check sees old and new
-            // values as equal. Every setter in this class follows this pattern.
             set
             {
-                _DjobNr = value;
                 base.CheckPropertyChanged("DjobNr", ref _DjobNr, ref value);
             }
         }
         [DataMember]
-        public string DjobEtTyp { get { return _DjobEtTyp; } set { _DjobEtTyp = value; base.CheckPropertyChanged("DjobEtTyp", ref _DjobEtTyp, ref value); } }
+        public string DjobEtTyp { get { return _DjobEtTyp; } set { base.CheckPropertyChanged("DjobEtTyp", ref _DjobEtTyp, ref value); } }
         [DataMember]
-        public int DjobDruckTyp { get { return _DjobDruckTyp; } set { _DjobDruckTyp = value; base.CheckPropertyChanged("DjobDruckTyp", ref _DjobDruckTyp, ref value); } }
+        public int DjobDruckTyp { get { return _DjobDruckTyp; } set { base.CheckPropertyChanged("DjobDruckTyp", ref _DjobDruckTyp, ref value); } }
         [DataMember]
         public DateTime DjobDatum
         {
             get { return _DjobDatum; }
             set {
-                _DjobDatum = value;
                 base.CheckPropertyChanged("DjobDatum", ref _DjobDatum, ref value);
             }
         }
         [DataMember]
-        public byte DjobStatus { get { return _DjobStatus; } set { _DjobStatus = value; base.CheckPropertyChanged("DjobStatus", ref _DjobStatus, ref value); } }
+        public byte DjobStatus { get { return _DjobStatus; } set { base.CheckPropertyChanged("DjobStatus", ref _DjobStatus, ref value); } }
         [DataMember]
-        public string DjobStatusText { get { return _DjobStatusText; } set { _DjobStatusText = value; base.CheckPropertyChanged("DjobStatusText", ref _DjobStatusText, ref value); } }
+        public string DjobStatusText { get { return _DjobStatusText; } set { base.CheckPropertyChanged("DjobStatusText", ref _DjobStatusText, ref value); } }
         [DataMember]
-        public string DjobDruckTypText { get { return _DjobDruckTypText; } set { _DjobDruckTypText = value; base.CheckPropertyChanged("DjobDruckTypText", ref _DjobDruckTypText, ref value); } }
+        public string DjobDruckTypText { get { return _DjobDruckTypText; } set { base.CheckPropertyChanged("DjobDruckTypText", ref _DjobDruckTypText, ref value); } }
         [DataMember]
-        public string DjobBenutzer { get { return _DjobBenutzer; } set { _DjobBenutzer = value; base.CheckPropertyChanged("DjobBenutzer", ref _DjobBenutzer, ref value); } }
+        public string DjobBenutzer { get { return _DjobBenutzer; } set { base.CheckPropertyChanged("DjobBenutzer", ref _DjobBenutzer, ref value); } }
         [DataMember]
-        public DateTime? DjobDruckDatum { get { return _DjobDruckDatum; } set { _DjobDruckDatum = value; base.CheckPropertyChanged("DjobDruckDatum", ref _DjobDruckDatum, ref value); } }
+        public DateTime? DjobDruckDatum { get { return _DjobDruckDatum; } set { base.CheckPropertyChanged("DjobDruckDatum", ref _DjobDruckDatum, ref value); } }
         [DataMember]
-        public int DjobKeyFili { get { return _DjobKeyFili; } set { _DjobKeyFili = value; base.CheckPropertyChanged("DjobKeyFili", ref _DjobKeyFili, ref value); } }
+        public int DjobKeyFili { get { return _DjobKeyFili; } set { base.CheckPropertyChanged("DjobKeyFili", ref _DjobKeyFili, ref value); } }
         [DataMember]
-        public decimal DjobFiliFili { get { return _DjobFiliFili; } set { _DjobFiliFili = value; base.CheckPropertyChanged("DjobFiliFili", ref _DjobFiliFili, ref value); } }
+        public decimal DjobFiliFili { get { return _DjobFiliFili; } set { base.CheckPropertyChanged("DjobFiliFili", ref _DjobFiliFili, ref value); } }
         [DataMember]
-        public string DjobKasse { get { return _DjobKasse; } set { _DjobKasse = value; base.CheckPropertyChanged("DjobKasse", ref _DjobKasse, ref value); } }
+        public string DjobKasse { get { return _DjobKasse; } set { base.CheckPropertyChanged("DjobKasse", ref _DjobKasse, ref value); } }
         [DataMember]
-        public short DjobUserId { get { return _DjobUserId; } set { _DjobUserId = value; base.CheckPropertyChanged("DjobUserId", ref _DjobUserId, ref value); } }
+        public short DjobUserId { get { return _DjobUserId; } set { base.CheckPropertyChanged("DjobUserId", ref _DjobUserId, ref value); } }
         /// <summary>
         /// Plain auto-properties with no change notification, so bindings to them are not refreshed
         /// when they are set.
@@ -132,16 +128,12 @@ namespace GlobaleDefinitionen
         }
 
         #region DataMember
-        /// <summary>
-        /// Like Druckjobs, each setter assigns the field before calling CheckPropertyChanged.
-        /// </summary>
         [DataMember]
         public int DjobNr
         {
             get { return _DjobNr; }
             set
             {
-                _DjobNr = value;
                 base.CheckPropertyChanged("DjobNr", ref _DjobNr, ref value);
             }
         }
@@ -151,7 +143,6 @@ namespace GlobaleDefinitionen
             get { return _DjobEttyp; }
             set
             {
-                _DjobEttyp = value;
                 base.CheckPropertyChanged("DjobEttyp", ref _DjobEttyp, ref value);
             }
         }
@@ -161,7 +152,6 @@ namespace GlobaleDefinitionen
             get { return _KeyAgru; }
             set
             {
-                _KeyAgru = value;
                 base.CheckPropertyChanged("KeyAgru", ref _KeyAgru, ref value);
             }
         }
@@ -171,7 +161,6 @@ namespace GlobaleDefinitionen
             get { return _Bildname; }
             set
             {
-                _Bildname = value;
                 base.CheckPropertyChanged("Bildname", ref _Bildname, ref value);
             }
         }
@@ -181,7 +170,6 @@ namespace GlobaleDefinitionen
             get { return _HerstellerArtikelnummer; }
             set
             {
-                _HerstellerArtikelnummer = value;
                 base.CheckPropertyChanged("HerstellerArtikelnummer", ref _HerstellerArtikelnummer, ref value);
             }
         }
@@ -194,60 +182,59 @@ namespace GlobaleDefinitionen
             set
             {
                 // The extension call runs on value directly, so whether null is accepted depends
-                // on LiefereArtNrOhneTrennzeichen. The change check then compares the stored
-                // stripped text with the unstripped incoming text.
-                _Artikelnummer = value.LiefereArtNrOhneTrennzeichen();
-                base.CheckPropertyChanged("Artikelnummer", ref _Artikelnummer, ref value);
+                // on LiefereArtNrOhneTrennzeichen. The change check compares and stores the
+                // stripped text.
+                var ohneTrennzeichen = value.LiefereArtNrOhneTrennzeichen();
+                base.CheckPropertyChanged("Artikelnummer", ref _Artikelnummer, ref ohneTrennzeichen);
             }
         }
         [DataMember]
-        public string Hersteller { get { return _Hersteller; } set { _Hersteller = value; base.CheckPropertyChanged("Hersteller", ref _Hersteller, ref value); } }
+        public string Hersteller { get { return _Hersteller; } set { base.CheckPropertyChanged("Hersteller", ref _Hersteller, ref value); } }
         [DataMember]
         public string Druckgroesse
         {
             get { return _Druckgroesse; }
             set
             {
-                _Druckgroesse = value;
                 base.CheckPropertyChanged("Druckgroesse", ref _Druckgroesse, ref value);
             }
         }
         [DataMember]
-        public byte KeyAaus { get { return _KeyAaus; } set { _KeyAaus = value; base.CheckPropertyChanged("KeyAaus", ref _KeyAaus, ref value); } }
+        public byte KeyAaus { get { return _KeyAaus; } set { base.CheckPropertyChanged("KeyAaus", ref _KeyAaus, ref value); } }
         [DataMember]
-        public int KeyFili { get { return _KeyFili; } set { _KeyFili = value; base.CheckPropertyChanged("KeyFili", ref _KeyFili, ref value); } }
+        public int KeyFili { get { return _KeyFili; } set { base.CheckPropertyChanged("KeyFili", ref _KeyFili, ref value); } }
         [DataMember]
-        public byte PosRef { get { return _PosRef; } set { _PosRef = value; base.CheckPropertyChanged("PosRef", ref _PosRef, ref value); } }
+        public byte PosRef { get { return _PosRef; } set { base.CheckPropertyChanged("PosRef", ref _PosRef, ref value); } }
         [DataMember]
-        public byte Buchart { get { return _Buchart; } set { _Buchart = value; base.CheckPropertyChanged("Buchart", ref _Buchart, ref value); } }
+        public byte Buchart { get { return _Buchart; } set { base.CheckPropertyChanged("Buchart", ref _Buchart, ref value); } }
         [DataMember]
-        public int Aktion { get { return _Aktion; } set { _Aktion = value; base.CheckPropertyChanged("Aktion", ref _Aktion, ref value); } }
+        public int Aktion { get { return _Aktion; } set { base.CheckPropertyChanged("Aktion", ref _Aktion, ref value); } }
         [DataMember]
-        public decimal Menge { get { return _Menge; } set { _Menge = value; base.CheckPropertyChanged("Menge", ref _Menge, ref value); } }
+        public decimal Menge { get { return _Menge; } set { base.CheckPropertyChanged("Menge", ref _Menge, ref value); } }
         [DataMember]
-        public decimal Uvp { get { return _Uvp; } set { _Uvp = value; base.CheckPropertyChanged("Uvp", ref _Uvp, ref value); } }
+        public decimal Uvp { get { return _Uvp; } set { base.CheckPropertyChanged("Uvp", ref _Uvp, ref value); } }
         [DataMember]
-        public decimal VkRedu { get { return _VkRedu; } set { _VkRedu = value; base.CheckPropertyChanged("VkRedu", ref _VkRedu, ref value); } }
+        public decimal VkRedu { get { return _VkRedu; } set { base.CheckPropertyChanged("VkRedu", ref _VkRedu, ref value); } }
         [DataMember]
-        public decimal VkSoll { get { return _VkSoll; } set { _VkSoll = value; base.CheckPropertyChanged("VkSoll", ref _VkSoll, ref value); } }
+        public decimal VkSoll { get { return _VkSoll; } set { base.CheckPropertyChanged("VkSoll", ref _VkSoll, ref value); } }
         [DataMember]
-        public DateTime VkAb { get { return _VkAb; } set { _VkAb = value; base.CheckPropertyChanged("VkAb", ref _VkAb, ref value); } }
+        public DateTime VkAb { get { return _VkAb; } set { base.CheckPropertyChanged("VkAb", ref _VkAb, ref value); } }
         [DataMember]
-        public string Filiale { get { return _Filiale; } set { _Filiale = value; base.CheckPropertyChanged("Filiale", ref _Filiale, ref value); } }
+        public string Filiale { get { return _Filiale; } set { base.CheckPropertyChanged("Filiale", ref _Filiale, ref value); } }
         [DataMember]
-        public string Modell { get { return _Modell; } set { _Modell = value; base.CheckPropertyChanged("Modell", ref _Modell, ref value); } }
+        public string Modell { get { return _Modell; } set { base.CheckPropertyChanged("Modell", ref _Modell, ref value); } }
         [DataMember]
-        public decimal VkAkt { get { return _VkAkt; } set { _VkAkt = value; base.CheckPropertyChanged("VkAkt", ref _VkAkt, ref value); } }
+        public decimal VkAkt { get { return _VkAkt; } set { base.CheckPropertyChanged("VkAkt", ref _VkAkt, ref value); } }
         [DataMember]
-        public DateTime Anlagedatum { get { return _Anlagedatum; } set { _Anlagedatum = value; base.CheckPropertyChanged("Anlagedatum", ref _Anlagedatum, ref value); } }
+        public DateTime Anlagedatum { get { return _Anlagedatum; } set { base.CheckPropertyChanged("Anlagedatum", ref _Anlagedatum, ref value); } }
         [DataMember]
-        public DateTime EditDat { get { return _EditDat; } set { _EditDat = value; base.CheckPropertyChanged("EditDat", ref _EditDat, ref value); } }
+        public DateTime EditDat { get { return _EditDat; } set { base.CheckPropertyChanged("EditDat", ref _EditDat, ref value); } }
         [DataMember]
-        public decimal EkBrutto { get { return _EkBrutto; } set { _EkBrutto = value; base.CheckPropertyChanged("EkBrutto", ref _EkBrutto, ref value); } }
+        public decimal EkBrutto { get { return _EkBrutto; } set { base.CheckPropertyChanged("EkBrutto", ref _EkBrutto, ref value); } }
         [DataMember]
-        public decimal EkNetto { get { return _EkNetto; } set { _EkNetto = value; base.CheckPropertyChanged("EkNetto", ref _EkNetto, ref value); } }
+        public decimal EkNetto { get { return _EkNetto; } set { base.CheckPropertyChanged("EkNetto", ref _EkNetto, ref value); } }
         [DataMember]
-        public byte DetiStatus { get { return _DetiStatus; } set { _DetiStatus = value; base.CheckPropertyChanged("DetiStatus", ref _DetiStatus, ref value); } }
+        public byte DetiStatus { get { return _DetiStatus; } set { base.CheckPropertyChanged("DetiStatus", ref _DetiStatus, ref value); } }
         #endregion
 
         #region Membervariablen

@@ -37,10 +37,8 @@ namespace GlobaleDefinitionen
 
         /// <summary>
         /// Every member compared in Equals is mixed in with the factor 397. Unchecked lets the
-        /// multiplication overflow and wrap instead of throwing. FeldListe adds its own
-        /// GetHashCode, while Equals compares it with IstGleich. If two lists are equal but are
-        /// different instances, this hash can differ even though Equals returns true. Keep this in
-        /// mind before using these objects as dictionary keys.
+        /// multiplication overflow and wrap instead of throwing. FeldListe adds its Count, since
+        /// Equals compares it with IstGleich, so equal lists in different instances hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -52,7 +50,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ (Sortierungsliste != null ? Sortierungsliste.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ Filiale.GetHashCode();
                 hashCode = (hashCode * 397) ^ (FeldListeAlsString != null ? FeldListeAlsString.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (FeldListe != null ? FeldListe.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (FeldListe != null ? FeldListe.Count : 0);
                 hashCode = (hashCode * 397) ^ (Kennzeichen != null ? Kennzeichen.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Kennzeichentext != null ? Kennzeichentext.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Schluessel != null ? Schluessel.GetHashCode() : 0);

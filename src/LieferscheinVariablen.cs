@@ -84,9 +84,8 @@ namespace GlobaleDefinitionen
     {
       unchecked
       {
-        // Uses the dictionary's reference hash, while Equals compares Liste by content; equal
-        // objects holding different dictionary instances can hash differently.
-        return (_Seite * 397) ^ (Liste != null ? Liste.GetHashCode() : 0);
+        // Uses the dictionary's Count, since Equals compares Liste by content.
+        return (_Seite * 397) ^ (Liste != null ? Liste.Count : 0);
       }
     }
     #endregion

@@ -31,6 +31,20 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void VariablenGleichNachSeiteUndListeninhalt()
+        {
+            var erste = new LieferscheinVariablen { Liste = new Dictionary<int, LDV> { { 1, Seite("1") }, { 2, Seite("2") } } };
+            var zweite = new LieferscheinVariablen { Liste = new Dictionary<int, LDV> { { 1, Seite("1") }, { 2, Seite("2") } } };
+
+            Assert.Equal(erste, zweite);
+            Assert.Equal(erste.GetHashCode(), zweite.GetHashCode());
+            zweite.FuerNaechsteSeite();
+            Assert.NotEqual(erste, zweite);
+            Assert.NotEqual(erste, new LieferscheinVariablen { Liste = new Dictionary<int, LDV> { { 1, Seite("1") }, { 2, Seite("3") } } });
+            Assert.NotEqual(erste, new LieferscheinVariablen());
+        }
+
+        [Fact]
         public void LdvGleichheitLaesstDieBildbytesAus()
         {
             var mitAnderemBild = LDV.PreviewObject();

@@ -27,8 +27,7 @@ namespace ElvoNex.Datenzugriff
         public bool DirektDruck { get; set; }
 
         /// <summary>
-        /// Throws if DruckjobsMitLayout is null on this instance. Sortierung is compared ordinally,
-        /// so letter case counts.
+        /// Sortierung is compared ordinally, so letter case counts.
         /// </summary>
         protected bool Equals(DruckauftragParameterEtikett other)
         {
@@ -46,14 +45,14 @@ namespace ElvoNex.Datenzugriff
         }
 
         /// <summary>
-        /// As in the delivery-note parameters, the dictionary hash is by reference while Equals
-        /// compares contents. Equal instances can therefore hash differently.
+        /// As in the delivery-note parameters, the dictionary contributes its Count, which equal
+        /// contents share, since Equals compares contents.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                int hashCode = DruckjobsMitLayout != null ? DruckjobsMitLayout.GetHashCode() : 0;
+                int hashCode = DruckjobsMitLayout != null ? DruckjobsMitLayout.Count : 0;
                 hashCode = (hashCode*397) ^ KeyDsvr;
                 hashCode = (hashCode*397) ^ (RechnerName != null ? RechnerName.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ (ReportName != null ? ReportName.GetHashCode() : 0);

@@ -25,8 +25,7 @@ namespace ElvoNex.GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Throws if DruckjobsMitLayout is null on this instance. The dictionaries are compared
-        /// with IstGleich, not by reference.
+        /// The dictionaries are compared with IstGleich, not by reference.
         /// </summary>
         protected bool Equals(DruckauftragParameterLieferschein other)
         {
@@ -44,15 +43,14 @@ namespace ElvoNex.GlobaleDefinitionen
         }
 
         /// <summary>
-        /// The dictionary contributes its reference hash, while Equals compares contents with
-        /// IstGleich. Two equal parameter sets can therefore hash differently, which matters when
-        /// they are used as dictionary keys.
+        /// The dictionary contributes its Count, since Equals compares contents with IstGleich, so
+        /// two equal parameter sets hash alike.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                int hashCode = DruckjobsMitLayout != null ? DruckjobsMitLayout.GetHashCode() : 0;
+                int hashCode = DruckjobsMitLayout != null ? DruckjobsMitLayout.Count : 0;
                 hashCode = (hashCode * 397) ^ KeyDauf;
                 hashCode = (hashCode * 397) ^ KeyDsvr;
                 hashCode = (hashCode * 397) ^ Kopie.GetHashCode();
