@@ -88,8 +88,7 @@ namespace GlobaleDefinitionen
 		/// </summary>
 		protected string ErmittleFehlermeldung(string propertyName, IPruefung pruefung, object element)
 		{
-			FehlerObjekt fehler = pruefung.Pruefe(element, propertyName);
-			return fehler == null ? string.Empty : fehler.Meldungstext;
+			return pruefung.Pruefe(element, propertyName).Meldungstext;
 		}
 		#endregion
 	}
