@@ -29,9 +29,9 @@ namespace GlobaleDefinitionen.Druck
                 if (usedIdentifiersGefunden && !zeile.Contains("{") && !zeile.Contains("}"))
                 {
                     var name = zeile.Split('=')[0].Trim();
-                    // The name is used as a regular expression over the whole file; it counts as
-                    // used only when it appears more than twice.
-                    if (Regex.Matches(reportText, name).Count > 2)
+                    // The name is searched literally over the whole file, as a whole identifier; it
+                    // counts as used only when it appears more than twice.
+                    if (Regex.Matches(reportText, @"(?<![\w.])" + Regex.Escape(name) + @"(?![\w.])").Count > 2)
                     {
                         // davon ist einmal die Deklaration und einmal die Liste der UsedIdentifiers
                         var parameterWert = name.Split('.');
@@ -72,9 +72,8 @@ namespace GlobaleDefinitionen.Druck
 
         private IEnumerable<String> _ReportZeilen(String text)
         {
-            // Splits on the platform newline only, which on Windows is "\r\n"; a file using plain
-            // "\n" is read as one single line.
-            return text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            // Splits on "\r\n" and on plain "\n", whichever the file uses.
+            return text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 }
