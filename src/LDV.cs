@@ -132,57 +132,57 @@ namespace GlobaleDefinitionen
         /// </summary>
         public static LDV PreviewObject()
         {
-            LDV empty = new LDV();
+            LDV preview = new LDV();
             // The shared labels for recipient, copy and continuation are filled in once for the
             // whole page, not per section.
-            empty.T_An = "an";
-            empty.T_Kopie = "Kopie";
-            empty.T_Fortsetzung = "(Fortsetzung)";
+            preview.T_An = "an";
+            preview.T_Kopie = "Kopie";
+            preview.T_Fortsetzung = "(Fortsetzung)";
 
-            empty.L_LS1_sichtbar = true;
-            empty.L_LS1_istKopie = false;
-            empty.L_LS1_istFortsetzung = false;
+            preview.L_LS1_sichtbar = true;
+            preview.L_LS1_istKopie = false;
+            preview.L_LS1_istFortsetzung = false;
             // The values are built from the section number (branch "1", quantity "11", sizes
             // "01-11"). This makes it easy to see in the preview which field lands where.
-            empty.T_LS1_FiliAn = "1";
-            empty.T_LS1_Mengen = "11";
-            empty.T_LS1_Groessen = "01-11";
-            empty.Bildname1 = "Bild1.jpg";
+            preview.T_LS1_FiliAn = "1";
+            preview.T_LS1_Mengen = "11";
+            preview.T_LS1_Groessen = "01-11";
+            preview.Bildname1 = "Bild1.jpg";
             // A one-byte image only stands in for the field. It is not a decodable picture.
-            empty.Bild1 = new byte[1];
-            empty.Art1 = ART.PreviewObject();
+            preview.Bild1 = new byte[1];
+            preview.Art1 = ART.PreviewObject();
 
-            empty.L_LS2_sichtbar = true;
-            empty.L_LS2_istKopie = true;
-            empty.L_LS2_istFortsetzung = false;
-            empty.T_LS2_FiliAn = "2";
-            empty.T_LS2_Mengen = "22";
-            empty.T_LS2_Groessen = "02-22";
-            empty.Bildname2 = "Bild2.jpg";
-            empty.Bild2 = new byte[1];
-            empty.Art2 = ART.PreviewObject();
+            preview.L_LS2_sichtbar = true;
+            preview.L_LS2_istKopie = true;
+            preview.L_LS2_istFortsetzung = false;
+            preview.T_LS2_FiliAn = "2";
+            preview.T_LS2_Mengen = "22";
+            preview.T_LS2_Groessen = "02-22";
+            preview.Bildname2 = "Bild2.jpg";
+            preview.Bild2 = new byte[1];
+            preview.Art2 = ART.PreviewObject();
 
-            empty.L_LS3_sichtbar = true;
-            empty.L_LS3_istKopie = false;
-            empty.L_LS3_istFortsetzung = true;
-            empty.T_LS3_FiliAn = "3";
-            empty.T_LS3_Mengen = "33";
-            empty.T_LS3_Groessen = "03-33";
-            empty.Bildname3 = "Bild3.jpg";
-            empty.Bild3 = new byte[1];
-            empty.Art3 = ART.PreviewObject();
+            preview.L_LS3_sichtbar = true;
+            preview.L_LS3_istKopie = false;
+            preview.L_LS3_istFortsetzung = true;
+            preview.T_LS3_FiliAn = "3";
+            preview.T_LS3_Mengen = "33";
+            preview.T_LS3_Groessen = "03-33";
+            preview.Bildname3 = "Bild3.jpg";
+            preview.Bild3 = new byte[1];
+            preview.Art3 = ART.PreviewObject();
 
-            empty.L_LS4_sichtbar = true;
-            empty.L_LS4_istKopie = true;
-            empty.L_LS4_istFortsetzung = true;
-            empty.T_LS4_FiliAn = "4";
-            empty.T_LS4_Mengen = "44";
-            empty.T_LS4_Groessen = "04-44";
-            empty.Bildname4 = "Bild4.jpg";
-            empty.Bild4 = new byte[1];
-            empty.Art4 = ART.PreviewObject();
+            preview.L_LS4_sichtbar = true;
+            preview.L_LS4_istKopie = true;
+            preview.L_LS4_istFortsetzung = true;
+            preview.T_LS4_FiliAn = "4";
+            preview.T_LS4_Mengen = "44";
+            preview.T_LS4_Groessen = "04-44";
+            preview.Bildname4 = "Bild4.jpg";
+            preview.Bild4 = new byte[1];
+            preview.Art4 = ART.PreviewObject();
 
-            return empty;
+            return preview;
         }
 
         /// <summary>

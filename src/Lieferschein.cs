@@ -180,8 +180,9 @@ namespace GlobaleDefinitionen
         public static Lieferschein PreviewObject(int seite = 1, int lsNummer = 1, bool kopie = false, bool fortsetzung = false)
         {
             // Label texts are filled in and several value fields stay empty, so a preview shows
-            // the label layout as well as the per-size columns.
-            Lieferschein result = new Lieferschein()
+            // the label layout as well as the per-size columns. Bildname stays null; the preview
+            // carries only BildnameString, so a layout showing the image bytes gets no picture.
+            return new Lieferschein()
             {
                 Seite = seite,
                 LsNummer = lsNummer,
@@ -295,9 +296,6 @@ namespace GlobaleDefinitionen
                 BildnameString = "Bildname.jpg",
                 Art = ART.PreviewObject()
             };
-            // Bildname stays null here; the preview carries only BildnameString, so a layout
-            // showing the image bytes gets no picture.
-            return result;
         }
     #region Equals
 
