@@ -15,7 +15,7 @@ namespace GlobaleDefinitionen
         public string Fili_Kurz { get; set; }
         /// <summary>
         /// Matchcode is an int here, while EtikettDruckDaten takes a string, as the sample data
-        /// shows with 1170.ToString().
+        /// shows with "1170".
         /// </summary>
         public int Matchcode { get; set; }
         public int KeyAgru { get; set; }

@@ -12,11 +12,11 @@ namespace GlobaleDefinitionen.Reports
         {
             // This is a byte page counter that goes from 1 to 3 here. Every row stamped with the
             // same value belongs to the same page.
-            var nr = (byte)1;
+            byte seitenzaehler = 1;
             // The list always starts with a non-printing "Leer1" row on page 1, with LaufendeNr 0.
             var daten = new List<EtikettDruckDaten>
             {
-                new EtikettDruckDaten() { EtikettDrucken=false, Ettyp = "Leer1", SeitenwechselIndikator = nr, LaufendeNr = 0 }
+                new EtikettDruckDaten() { EtikettDrucken=false, Ettyp = "Leer1", SeitenwechselIndikator = seitenzaehler, LaufendeNr = 0 }
             };
             var fili = 0;
 
@@ -38,7 +38,7 @@ namespace GlobaleDefinitionen.Reports
                     case 16:
                     case 19:
                         fili++;
-                        var wechsel = this._ErstelleEtikettendaten(fili, index, offset, nr);
+                        var wechsel = this._ErstelleEtikettendaten(fili, index, offset, seitenzaehler);
                         wechsel.WechselEtikett = true;
                         wechsel.Ettyp = "Wechsel";
                         wechsel.WechselText = "Filiale " + fili;
@@ -48,20 +48,20 @@ namespace GlobaleDefinitionen.Reports
 
 				// At index 12 a non-printing "Leer2" row leaves an empty label slot before row 12.
 				if (index == 12)
-				    daten.Add(new EtikettDruckDaten { EtikettDrucken = false, Ettyp = "Leer2", SeitenwechselIndikator = nr, LaufendeNr = index });
+				    daten.Add(new EtikettDruckDaten { EtikettDrucken = false, Ettyp = "Leer2", SeitenwechselIndikator = seitenzaehler, LaufendeNr = index });
 
-				// The pre-increment moves nr to 2 before it is stored. The page-break row and
-				// every later row are therefore on page 2.
+				// The pre-increment moves seitenzaehler to 2 before it is stored. The page-break
+				// row and every later row are therefore on page 2.
 				if (index == 17)
 				{
-				    daten.Add(new EtikettDruckDaten { EtikettDrucken = false, Ettyp = "Seitenwechsel", SeitenwechselIndikator = ++nr, LaufendeNr = index });
+				    daten.Add(new EtikettDruckDaten { EtikettDrucken = false, Ettyp = "Seitenwechsel", SeitenwechselIndikator = ++seitenzaehler, LaufendeNr = index });
 				}
 
-				daten.Add(_ErstelleEtikettendaten(fili, index, offset, nr));
+				daten.Add(_ErstelleEtikettendaten(fili, index, offset, seitenzaehler));
 			}
-		    // The closing page break raises nr to 3 and uses LaufendeNr 24, one past the last data
-		    // index.
-		    daten.Add(new EtikettDruckDaten { EtikettDrucken = false, Ettyp = "Seitenwechsel", SeitenwechselIndikator = ++nr, LaufendeNr = 24 });
+		    // The closing page break raises seitenzaehler to 3 and uses LaufendeNr 24, one past
+		    // the last data index.
+		    daten.Add(new EtikettDruckDaten { EtikettDrucken = false, Ettyp = "Seitenwechsel", SeitenwechselIndikator = ++seitenzaehler, LaufendeNr = 24 });
 
 			return daten;
         }
@@ -84,8 +84,8 @@ namespace GlobaleDefinitionen.Reports
                 Lagerplatz = "Lagerplatz",
                 Anr = "123.45.007",
                 Fili = fili.ToString(),
-                Fili_Bez = $"{"Filiale"} {fili}",
-                Matchcode = 1170.ToString(),
+                Fili_Bez = $"Filiale {fili}",
+                Matchcode = "1170",
                 Bildname = "201.jpg",
                 Groesse = $"{13 + i}",
                 Ek_Netto = 35.9M + preisoffset,
