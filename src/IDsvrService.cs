@@ -14,6 +14,6 @@ namespace GlobaleDefinitionen
         /// FehlerObjekt reports the outcome.
         /// </summary>
         FehlerObjekt LoescheWennNichtInDruckauftragReferenziert(ServerParameter serverParameter, Int32 id);
-        ObservableCollection<Dsvr> HoleAlleDistinct(ServerParameter paramter);
+        ObservableCollection<Dsvr> HoleAlleDistinct(ServerParameter serverParameter);
     }
 }
